@@ -141,18 +141,7 @@ namespace DrateVel
       ch[1] = mainForm.DecodeSymbol((int)nudChar2.Value);
       for (int j = 0; j < 2; j++)
       {
-        // The glyph is first drawn at the real cell size, offset by the shift values, so the
-        // preview shows the pixels the cell would hold.
-        Bitmap bmpsrc = new Bitmap((int)nudNewX.Value, (int)nudNewY.Value);
-        Graphics graphics = Graphics.FromImage(bmpsrc);
-        graphics.Clear(Color.White);
-        graphics.SmoothingMode = SmoothingMode.None;
-        graphics.InterpolationMode = InterpolationMode.NearestNeighbor;
-        graphics.PixelOffsetMode = PixelOffsetMode.Half;
-        // Single-bit grid-fit rendering gives pure black and white pixels with no antialiasing.
-        graphics.TextRenderingHint = TextRenderingHint.SingleBitPerPixelGridFit;
-        graphics.DrawString(ch[j], dlgFont.Font, Brushes.Black, (int)nudShiftX.Value, (int)nudShiftY.Value);
-        graphics.Flush();
+        Bitmap bmpsrc = drawSymbol(ch[j]);
         // Scaling up with nearest neighbour and a half-pixel offset keeps each cell pixel a sharp
         // block instead of a blurred or shifted edge.
         Bitmap bmpdest = new Bitmap(dx, dy);
@@ -164,6 +153,26 @@ namespace DrateVel
         }
         pbs[j].Image = bmpdest;
       }
+    }
+
+    /// <summary>
+    /// Draws a symbol as the new font's frame holds it: the preview and the main form use it.
+    /// </summary>
+    public Bitmap drawSymbol(string symbol)
+    {
+      // The glyph is first drawn at the real cell size, offset by the shift values, so the
+      // preview shows the pixels the cell would hold.
+      Bitmap bmpsrc = new Bitmap((int)nudNewX.Value, (int)nudNewY.Value);
+      Graphics graphics = Graphics.FromImage(bmpsrc);
+      graphics.Clear(Color.White);
+      graphics.SmoothingMode = SmoothingMode.None;
+      graphics.InterpolationMode = InterpolationMode.NearestNeighbor;
+      graphics.PixelOffsetMode = PixelOffsetMode.Half;
+      // Single-bit grid-fit rendering gives pure black and white pixels with no antialiasing.
+      graphics.TextRenderingHint = TextRenderingHint.SingleBitPerPixelGridFit;
+      graphics.DrawString(symbol, dlgFont.Font, Brushes.Black, (int)nudShiftX.Value, (int)nudShiftY.Value);
+      graphics.Flush();
+      return bmpsrc;
     }
 
     private void btnCancel_Click(object sender, EventArgs e)
