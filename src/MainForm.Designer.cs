@@ -42,7 +42,18 @@ namespace DrateVel {
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.flpFrames = new System.Windows.Forms.FlowLayoutPanel();
+            this.pnlTools = new System.Windows.Forms.Panel();
+            this.lblWidth = new System.Windows.Forms.Label();
+            this.nudWidth = new System.Windows.Forms.NumericUpDown();
+            this.lblBaseline = new System.Windows.Forms.Label();
+            this.nudBaseline = new System.Windows.Forms.NumericUpDown();
+            this.lblCode = new System.Windows.Forms.Label();
+            this.pbCanvas = new System.Windows.Forms.PictureBox();
             this.menuStrip1.SuspendLayout();
+            this.pnlTools.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudWidth)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudBaseline)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbCanvas)).BeginInit();
             this.SuspendLayout();
             // 
             // menuStrip1
@@ -99,6 +110,7 @@ namespace DrateVel {
             this.undoToolStripMenuItem.Name = "undoToolStripMenuItem";
             this.undoToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Z)));
             this.undoToolStripMenuItem.Text = "&Undo";
+            this.undoToolStripMenuItem.Click += new System.EventHandler(this.undoToolStripMenuItem_Click);
             // 
             // redoToolStripMenuItem
             // 
@@ -106,6 +118,7 @@ namespace DrateVel {
             this.redoToolStripMenuItem.Name = "redoToolStripMenuItem";
             this.redoToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Y)));
             this.redoToolStripMenuItem.Text = "&Redo";
+            this.redoToolStripMenuItem.Click += new System.EventHandler(this.redoToolStripMenuItem_Click);
             // 
             // codeShiftToolStripMenuItem
             // 
@@ -149,10 +162,92 @@ namespace DrateVel {
             this.flpFrames.Size = new System.Drawing.Size(784, 180);
             this.flpFrames.TabIndex = 1;
             // 
+            // pnlTools
+            // 
+            this.pnlTools.Controls.Add(this.lblWidth);
+            this.pnlTools.Controls.Add(this.nudWidth);
+            this.pnlTools.Controls.Add(this.lblBaseline);
+            this.pnlTools.Controls.Add(this.nudBaseline);
+            this.pnlTools.Controls.Add(this.lblCode);
+            this.pnlTools.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlTools.Location = new System.Drawing.Point(0, 24);
+            this.pnlTools.Name = "pnlTools";
+            this.pnlTools.Size = new System.Drawing.Size(784, 30);
+            this.pnlTools.TabIndex = 2;
+            // 
+            // lblWidth
+            // 
+            this.lblWidth.AutoSize = true;
+            this.lblWidth.Location = new System.Drawing.Point(8, 7);
+            this.lblWidth.Name = "lblWidth";
+            this.lblWidth.Size = new System.Drawing.Size(42, 15);
+            this.lblWidth.TabIndex = 0;
+            this.lblWidth.Text = "Width:";
+            // 
+            // nudWidth
+            // 
+            this.nudWidth.Enabled = false;
+            this.nudWidth.Location = new System.Drawing.Point(60, 4);
+            this.nudWidth.Maximum = new decimal(new int[] {
+            255,
+            0,
+            0,
+            0});
+            this.nudWidth.Name = "nudWidth";
+            this.nudWidth.Size = new System.Drawing.Size(50, 23);
+            this.nudWidth.TabIndex = 1;
+            this.nudWidth.ValueChanged += new System.EventHandler(this.nudWidth_ValueChanged);
+            // 
+            // lblBaseline
+            // 
+            this.lblBaseline.AutoSize = true;
+            this.lblBaseline.Location = new System.Drawing.Point(128, 7);
+            this.lblBaseline.Name = "lblBaseline";
+            this.lblBaseline.Size = new System.Drawing.Size(53, 15);
+            this.lblBaseline.TabIndex = 2;
+            this.lblBaseline.Text = "Baseline:";
+            // 
+            // nudBaseline
+            // 
+            this.nudBaseline.Location = new System.Drawing.Point(196, 4);
+            this.nudBaseline.Maximum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.nudBaseline.Name = "nudBaseline";
+            this.nudBaseline.Size = new System.Drawing.Size(50, 23);
+            this.nudBaseline.TabIndex = 3;
+            // 
+            // lblCode
+            // 
+            this.lblCode.AutoSize = true;
+            this.lblCode.Location = new System.Drawing.Point(270, 7);
+            this.lblCode.Name = "lblCode";
+            this.lblCode.Size = new System.Drawing.Size(0, 15);
+            this.lblCode.TabIndex = 4;
+            // 
+            // pbCanvas
+            // 
+            this.pbCanvas.BackColor = System.Drawing.Color.Gray;
+            this.pbCanvas.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pbCanvas.Location = new System.Drawing.Point(0, 54);
+            this.pbCanvas.Name = "pbCanvas";
+            this.pbCanvas.Size = new System.Drawing.Size(784, 327);
+            this.pbCanvas.TabIndex = 3;
+            this.pbCanvas.TabStop = false;
+            this.pbCanvas.Paint += new System.Windows.Forms.PaintEventHandler(this.pbCanvas_Paint);
+            this.pbCanvas.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pbCanvas_MouseDown);
+            this.pbCanvas.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pbCanvas_MouseMove);
+            this.pbCanvas.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pbCanvas_MouseUp);
+            this.pbCanvas.Resize += new System.EventHandler(this.pbCanvas_Resize);
+            // 
             // MainForm
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(784, 561);
+            this.Controls.Add(this.pbCanvas);
+            this.Controls.Add(this.pnlTools);
             this.Controls.Add(this.flpFrames);
             this.Controls.Add(this.menuStrip1);
             this.MainMenuStrip = this.menuStrip1;
@@ -162,6 +257,11 @@ namespace DrateVel {
             this.Text = "DrateVel";
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
+            this.pnlTools.ResumeLayout(false);
+            this.pnlTools.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nudWidth)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudBaseline)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbCanvas)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -183,5 +283,12 @@ namespace DrateVel {
         private ToolStripMenuItem helpToolStripMenuItem;
         private ToolStripMenuItem aboutToolStripMenuItem;
         private FlowLayoutPanel flpFrames;
+        private Panel pnlTools;
+        private Label lblWidth;
+        private NumericUpDown nudWidth;
+        private Label lblBaseline;
+        private NumericUpDown nudBaseline;
+        private Label lblCode;
+        private PictureBox pbCanvas;
     }
 }

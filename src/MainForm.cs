@@ -47,6 +47,8 @@ namespace DrateVel
         public string prjName = "font";
         int codepage = 1251;
         FrameMiniature frame;           // the selected frame
+        CanvasHistory history = new CanvasHistory();
+        bool stroke, strokeChanged;     // a stroke is under way; it has changed a pixel
 
         public MainForm()
             => InitializeComponent();
@@ -96,6 +98,9 @@ namespace DrateVel
             }
             flpFrames.Controls.AddRange(frames.ToArray());
             exportToolStripMenuItem.Enabled = codeShiftToolStripMenuItem.Enabled = fontTesterToolStripMenuItem.Enabled = true;
+            nudWidth.Enabled = !monospaced;
+            nudBaseline.Maximum = dotHeight;
+            frame = null;
             SelectFrame(frames[0]);
         }
 
@@ -105,6 +110,117 @@ namespace DrateVel
                 frame.BackColor = SystemColors.Control;
             frame = f;
             frame.BackColor = Color.SteelBlue;
+            // A snapshot fits only the frame it was taken of.
+            history.Clear();
+            nudWidth.Value = frame.width;
+            ShowFrame();
+        }
+
+        /// <summary>
+        /// Shows the selected frame's change on the canvas, its miniature, the code label and the
+        /// Undo and Redo items.
+        /// </summary>
+        void ShowFrame()
+        {
+            pbCanvas.Invalidate();
+            frame.Invalidate();
+            lblCode.Text = $"Code: {frame.code}   Symbol: {DecodeSymbol(frame.code)}";
+            undoToolStripMenuItem.Enabled = history.Undos > 0;
+            redoToolStripMenuItem.Enabled = history.Redos > 0;
+        }
+
+        /// <summary>
+        /// The side of a canvas cell: as large as fits the canvas.
+        /// </summary>
+        int CellSize()
+            => Math.Max(1, Math.Min(pbCanvas.ClientSize.Width / Math.Max(frame.width, 1), pbCanvas.ClientSize.Height / frame.height));
+
+        private void pbCanvas_Paint(object sender, PaintEventArgs e)
+        {
+            if (frame == null)
+                return;
+            int cell = CellSize();
+            // Each cell leaves a 1 px gap, so the canvas shows a grid.
+            for (int x = 0; x < frame.width; x++)
+                for (int y = 0; y < frame.height; y++)
+                    e.Graphics.FillRectangle(frame.data[x, y] ? Brushes.Black : Brushes.White, x * cell, y * cell, cell - 1, cell - 1);
+        }
+
+        private void pbCanvas_Resize(object sender, EventArgs e)
+            => pbCanvas.Invalidate();
+
+        private void pbCanvas_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (frame == null || stroke)
+                return;
+            history.AddPre(frame, false);
+            stroke = true;
+            strokeChanged = false;
+            pbCanvas_MouseMove(sender, e);
+        }
+
+        /// <summary>
+        /// While a stroke is under way, the left button sets the pixel under the pointer and the
+        /// right button clears it.
+        /// </summary>
+        private void pbCanvas_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (!stroke || e.X < 0 || e.Y < 0)
+                return;
+            int cell = CellSize();
+            int x = e.X / cell, y = e.Y / cell;
+            bool dark = e.Button == MouseButtons.Left;
+            if (x < frame.width && y < frame.height && frame.data[x, y] != dark && (dark || e.Button == MouseButtons.Right))
+            {
+                frame.data[x, y] = dark;
+                strokeChanged = true;
+                ShowFrame();
+            }
+        }
+
+        private void pbCanvas_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (!stroke)
+                return;
+            stroke = false;
+            if (strokeChanged)
+            {
+                history.AddPost(frame);
+                history.ApplyAdded();
+            }
+            else
+                history.Remove(false);
+            ShowFrame();
+        }
+
+        private void undoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            history.Undo(frame);
+            ShowFrame();
+        }
+
+        private void redoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            history.Redo(frame);
+            ShowFrame();
+        }
+
+        /// <summary>
+        /// Resizes the selected frame of a variable-width font, keeping the pixels that still fit.
+        /// </summary>
+        private void nudWidth_ValueChanged(object sender, EventArgs e)
+        {
+            int width = (int)nudWidth.Value;
+            if (width == frame.width)
+                return;
+            bool[,] data = new bool[width, frame.height];
+            for (int x = 0; x < Math.Min(width, frame.width); x++)
+                for (int y = 0; y < frame.height; y++)
+                    data[x, y] = frame.data[x, y];
+            frame.width = width;
+            frame.data = data;
+            history.Clear();
+            ShowFrame();
         }
 
         private void frame_Click(object sender, EventArgs e)

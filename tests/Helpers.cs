@@ -1,5 +1,7 @@
 using System;
+using System.Drawing;
 using System.Reflection;
+using System.Windows.Forms;
 using DrateVel;
 using Xunit;
 
@@ -30,5 +32,28 @@ namespace DrateVel.Tests
             }
             return main;
         }
+
+        /// <summary>
+        /// A stroke on the main window's canvas with one button, through the given cells.
+        /// </summary>
+        public static void Stroke(MainForm main, MouseButtons button, params Point[] cells)
+        {
+            PictureBox canvas = Field<PictureBox>(main, "pbCanvas");
+            MainForm.FrameMiniature frame = main.frames[0];
+            int cell = Math.Min(canvas.ClientSize.Width / frame.width, canvas.ClientSize.Height / frame.height);
+            string evt = "OnMouseDown";
+            foreach (Point p in cells)
+            {
+                Raise(canvas, evt, new MouseEventArgs(button, 1, p.X * cell + 1, p.Y * cell + 1, 0));
+                evt = "OnMouseMove";
+            }
+            Raise(canvas, "OnMouseUp", new MouseEventArgs(button, 1, 0, 0, 0));
+        }
+
+        static void Raise(Control control, string method, EventArgs e)
+            => typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+
+        public static void Click(MainForm main, string menuItem)
+            => Field<ToolStripMenuItem>(main, menuItem).PerformClick();
     }
 }
