@@ -243,6 +243,8 @@ namespace DrateVel
 			else
 			{
 				lblValue.Text = "Shift by:";
+				// Any shift changes the codes, so OK is usable again after a look at Specify.
+				btnOK.Enabled = true;
 				nudValue.Minimum = 1;
 				nudValue.Value = 1;
 				if (rbShiftLeft.Checked)

@@ -125,6 +125,7 @@ namespace DrateVel {
             this.codeShiftToolStripMenuItem.Enabled = false;
             this.codeShiftToolStripMenuItem.Name = "codeShiftToolStripMenuItem";
             this.codeShiftToolStripMenuItem.Text = "&Code Shift...";
+            this.codeShiftToolStripMenuItem.Click += new System.EventHandler(this.codeShiftToolStripMenuItem_Click);
             // 
             // toolsToolStripMenuItem
             // 

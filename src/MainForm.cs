@@ -233,6 +233,30 @@ namespace DrateVel
                     NewFont(dlg);
         }
 
+        /// <summary>
+        /// Gives the frames the codes that the Code Shift dialog chose.
+        /// </summary>
+        public void ShiftCodes(CodeShift dlg)
+        {
+            int value = (int)dlg.nudValue.Value;
+            for (int i = 0; i < frames.Count; i++)
+            {
+                if (dlg.rbSpecify.Checked)
+                    frames[i].code = value + i;
+                else
+                    frames[i].code += dlg.rbShiftLeft.Checked ? -value : value;
+                frames[i].Invalidate();
+            }
+            ShowFrame();
+        }
+
+        private void codeShiftToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (CodeShift dlg = new CodeShift(this))
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                    ShiftCodes(dlg);
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
             => Close();
 
