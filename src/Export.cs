@@ -64,6 +64,13 @@ namespace DrateVel
             }
         }
 
+        /// <summary>
+        /// The symbol as a comment shows it. A control code could cut the output text and a
+        /// backslash would carry the comment onto the next line, so those are left out.
+        /// </summary>
+        string CommentSymbol(int code)
+            => code < 32 || code == 92 ? "" : mainForm.DecodeSymbol(code);
+
         private void btnGenerate_Click(object sender, EventArgs e)
         {
             int postBytes = 0;
@@ -221,7 +228,8 @@ namespace DrateVel
             {
                 // Formats 0 and 1 wrap the data in a C array declaration; format 2 writes plain
                 // comma-separated numbers with no declaration.
-                str += "const " + num_type + " " + mainForm.prjName + "[]" + (format == 1 ? "[]" : "") + " = {\n";
+                // A 2D array's inner size is the count of numbers in one column or row line.
+                str += "const " + num_type + " " + mainForm.prjName + "[]" + (format == 1 ? "[" + ((cbOrder.SelectedIndex == 0 ? mainForm.dotHeight : mainForm.dotWidth) + num_size - 1) / num_size + "]" : "") + " = {\n";
             }
             if (is_header)
             {
@@ -263,7 +271,7 @@ namespace DrateVel
 
                 if ((is_comments) && (line_break != 1) && (count > 1))
                 {
-                    str += "  // " + frame.code.ToString() + " --> " + mainForm.DecodeSymbol(frame.code) + "\n";
+                    str += "  // " + frame.code.ToString() + " --> " + CommentSymbol(frame.code) + "\n";
                 }
                 if (line_break == 1)
                 {
@@ -289,7 +297,7 @@ namespace DrateVel
                     if ((line_break == 2) && (brk_cntr >= x_lines))
                     {
                         brk_cntr = 0;
-                        str += "\n  ";
+                        str += (frame.width > 0 ? "," : "") + "\n  ";
                     }
                 }
 
@@ -342,10 +350,10 @@ namespace DrateVel
                     }
                 }
 
-                // Start value for the packed bit counter; it is moved by one step of hIndex before
-                // each use.
-                int num_cntr = hIndex < 0 ? num_size + 1 : -1;
-                for (int i = iIndex; i != jStop; i += iStart)
+                // Start value for the packed bit counter; it counts up by one before each use, in
+                // every scan direction. A zero-width frame has no data, so no column or row lines.
+                int num_cntr = -1;
+                for (int i = iIndex; i != jStop && frame.width > 0; i += iStart)
                 {
                     if (line_break == 0)
                     {
@@ -356,14 +364,13 @@ namespace DrateVel
                     {
                         if (is_packed)
                         {
-                            num_cntr += hIndex;
-                            // Packed mode keeps one running bit position across lines and symbols
-                            // and resets it at each word boundary. A negative count starts at
-                            // num_size + 1, so the first step lands on num_size and resets, and
-                            // the word fills downward from there.
-                            if ((num_cntr < 0) || (num_cntr % num_size == 0))
+                            num_cntr++;
+                            // Packed mode keeps one running bit position across the lines of a
+                            // symbol and resets it at each word boundary; the bit-order test below
+                            // places the bit for the scan direction.
+                            if (num_cntr % num_size == 0)
                             {
-                                num_cntr = hIndex >= 0 ? 0 : num_size;
+                                num_cntr = 0;
                             }
                         }
                         else
@@ -457,7 +464,7 @@ namespace DrateVel
                     }
                     if ((is_comments) && (count > 1))
                     {
-                        str += " // " + frame.code.ToString() + " --> " + mainForm.DecodeSymbol(frame.code);
+                        str += " // " + frame.code.ToString() + " --> " + CommentSymbol(frame.code);
                     }
                     str += "\n";
                 }
@@ -472,7 +479,8 @@ namespace DrateVel
                     brk_cntr = 0;
                 }
             }
-            str += "};\n";
+            // Comma separated numbers have no declaration to close.
+            str += format == 2 ? "" : "};\n";
             if (is_comments)
             {
                 // The byte total is known only after all data has been generated, so it and the

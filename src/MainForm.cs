@@ -257,6 +257,12 @@ namespace DrateVel
                     ShiftCodes(dlg);
         }
 
+        private void exportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (Export dlg = new Export(this))
+                dlg.ShowDialog(this);
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
             => Close();
 
