@@ -116,14 +116,15 @@ namespace DrateVel
                 var chkList = frames.FindAll(x => x.code == encoded[i]);
                 this.width += (chkList.Count == 1 ? chkList[0].width : this.absentWidth) + space;
             }
-            // Only a repaint is asked for here. The scroll ranges are recalculated on the next
-            // zoom change or panel resize, not when the text changes.
-            this.dotPanel.Invalidate();
+            // The scroll ranges follow the new width, and the panel is repainted.
+            this.ZoomChanged(sender, e);
         }
         private void ZoomChanged(object sender, EventArgs e) // also handles dotPanel resize
         {
             // The zoom list holds only whole numbers, so the conversion succeeds once an item is
-            // selected. Until Load sets index 2, the text is empty.
+            // selected. Until Load sets index 2, the text is empty and there is nothing to size.
+            if (this.cbZoom.SelectedIndex < 0)
+                return;
             this.cellSize = Convert.ToInt32(this.cbZoom.Text);
             var w = this.pixelOffset + this.width * this.cellSize; // canvas width
             var h = this.pixelOffset + this.height * this.cellSize; // canvas height
@@ -263,7 +264,7 @@ namespace DrateVel
             0,
             0,
             0});
-            this.nudSpace.ValueChanged += new System.EventHandler(this.Scrolling);
+            this.nudSpace.ValueChanged += new System.EventHandler(this.Text_Changed);
             // 
             // lblText
             // 

@@ -140,6 +140,7 @@ namespace DrateVel {
             this.fontTesterToolStripMenuItem.Enabled = false;
             this.fontTesterToolStripMenuItem.Name = "fontTesterToolStripMenuItem";
             this.fontTesterToolStripMenuItem.Text = "&Font Tester...";
+            this.fontTesterToolStripMenuItem.Click += new System.EventHandler(this.fontTesterToolStripMenuItem_Click);
             // 
             // helpToolStripMenuItem
             // 

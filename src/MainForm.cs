@@ -263,6 +263,12 @@ namespace DrateVel
                 dlg.ShowDialog(this);
         }
 
+        private void fontTesterToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (FontTester dlg = new FontTester(codepage, dotHeight, (int)nudBaseline.Value, frames))
+                dlg.ShowDialog(this);
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
             => Close();
 
