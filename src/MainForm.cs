@@ -88,10 +88,10 @@ namespace DrateVel
                 FrameMiniature f = new FrameMiniature(code, dotWidth, dotHeight);
                 if (dlg.cbFontBased.Checked && !dlg.cbSingle.Checked)
                 {
-                    Bitmap bmp = dlg.drawSymbol(DecodeSymbol(code));
-                    for (int x = 0; x < dotWidth; x++)
-                        for (int y = 0; y < dotHeight; y++)
-                            f.data[x, y] = bmp.GetPixel(x, y).GetBrightness() < 0.5f;
+                    using (Bitmap bmp = dlg.drawSymbol(DecodeSymbol(code)))
+                        for (int x = 0; x < dotWidth; x++)
+                            for (int y = 0; y < dotHeight; y++)
+                                f.data[x, y] = bmp.GetPixel(x, y).GetBrightness() < 0.5f;
                 }
                 f.Click += frame_Click;
                 frames.Add(f);
