@@ -153,7 +153,6 @@ namespace DrateVel
         {
             if (frame == null || stroke)
                 return;
-            history.AddPre(frame, false);
             stroke = true;
             strokeChanged = false;
             pbCanvas_MouseMove(sender, e);
@@ -172,6 +171,10 @@ namespace DrateVel
             bool dark = e.Button == MouseButtons.Left;
             if (x < frame.width && y < frame.height && frame.data[x, y] != dark && (dark || e.Button == MouseButtons.Right))
             {
+                // The snapshot is taken at the stroke's first change, so a stroke that changes
+                // nothing leaves the history as it was.
+                if (!strokeChanged)
+                    history.AddPre(frame, false);
                 frame.data[x, y] = dark;
                 strokeChanged = true;
                 ShowFrame();
@@ -188,8 +191,6 @@ namespace DrateVel
                 history.AddPost(frame);
                 history.ApplyAdded();
             }
-            else
-                history.Remove(false);
             ShowFrame();
         }
 

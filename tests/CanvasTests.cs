@@ -55,6 +55,20 @@ namespace DrateVel.Tests
         }
 
         [Fact]
+        public void ClickThatChangesNothingAfterUndoKeepsTheUndoneStrokeUndone()
+        {
+            MainForm main = Font8x8();
+            Stroke(main, MouseButtons.Left, new Point(1, 1));
+            Stroke(main, MouseButtons.Left, new Point(2, 2));
+            Click(main, "undoToolStripMenuItem");
+            Stroke(main, MouseButtons.Left, new Point(1, 1));
+            Click(main, "undoToolStripMenuItem");
+            Click(main, "redoToolStripMenuItem");
+            Assert.True(main.frames[0].data[1, 1]);
+            Assert.False(main.frames[0].data[2, 2]);
+        }
+
+        [Fact]
         public void WidthChangeKeepsThePixelsThatFit()
         {
             MainForm main = Font8x8(monospaced: false);
