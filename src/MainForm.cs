@@ -66,7 +66,9 @@ namespace DrateVel
         {
             dotWidth = (int)dlg.nudNewX.Value;
             dotHeight = (int)dlg.nudNewY.Value;
-            monospaced = dlg.rbMono.Checked;
+            // The dialog turns the width choice off for a single frame, which is an image of the
+            // font's frame size.
+            monospaced = dlg.rbMono.Checked || dlg.cbSingle.Checked;
             codepage = ((New.EncodingItem)dlg.cbEncoding.SelectedItem).Code;
             int first = 0, last = 0;
             if (dlg.cbDigits.Checked && !dlg.cbSingle.Checked)

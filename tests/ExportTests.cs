@@ -23,7 +23,7 @@ namespace DrateVel.Tests
         /// <summary>
         /// The C source that Generate writes, after <paramref name="choose"/> has set the dialog's options.
         /// </summary>
-        static string Generate(MainForm main, Action<Export> choose)
+        internal static string Generate(MainForm main, Action<Export> choose)
         {
             using (Export dlg = new Export(main))
             {

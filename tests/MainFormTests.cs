@@ -42,6 +42,14 @@ namespace DrateVel.Tests
         }
 
         [Fact]
+        public void NewSingleFrameAfterVariableWidthExportsItsFullWidth()
+        {
+            MainForm main = NewFont(d => { d.rbVar.Checked = true; d.cbSingle.Checked = true; d.nudNewX.Value = 8; d.nudNewY.Value = 8; });
+            Assert.False(Field<NumericUpDown>(main, "nudWidth").Enabled);
+            Assert.Contains("  8, // Font width in pixels", ExportTests.Generate(main, d => { }));
+        }
+
+        [Fact]
         public void NewBasedOnAFontDrawsTheSymbols()
         {
             MainForm main = NewFont(d => d.cbFontBased.Checked = true);
