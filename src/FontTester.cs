@@ -44,13 +44,13 @@ namespace DrateVel
         }
         private void PaintPixels(object sender, PaintEventArgs e)
         {
-            var g = this.dotPanel.CreateGraphics();
-            var blackBrush = new SolidBrush(Color.Black);
-            var whiteBrush = new SolidBrush(Color.White);
-            var absentBrush = new SolidBrush(Color.LightPink);
+            using var g = this.dotPanel.CreateGraphics();
+            using var blackBrush = new SolidBrush(Color.Black);
+            using var whiteBrush = new SolidBrush(Color.White);
+            using var absentBrush = new SolidBrush(Color.LightPink);
             SolidBrush currBrush;
-            var penBlack = new Pen(Color.Black);
-            var penBaseline = new Pen(Color.FromArgb(100, 20, 20, 200), this.baselineThickness);
+            using var penBlack = new Pen(Color.Black);
+            using var penBaseline = new Pen(Color.FromArgb(100, 20, 20, 200), this.baselineThickness);
             int x, y;
             var spaceBtn = (int)nudSpace.Value;
             var offset = 0;
