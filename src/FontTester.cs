@@ -114,7 +114,8 @@ namespace DrateVel
             for (var i = 0; i < encoded.Length; i++)
             {
                 var chkList = frames.FindAll(x => x.code == encoded[i]);
-                this.width += (chkList.Count == 1 ? chkList[0].width : this.absentWidth) + space;
+                // A zero-width glyph takes no spacing, as PaintPixels draws it.
+                this.width += chkList.Count == 1 ? (chkList[0].width > 0 ? chkList[0].width + space : 0) : this.absentWidth + space;
             }
             // The scroll ranges follow the new width, and the panel is repainted.
             this.ZoomChanged(sender, e);
