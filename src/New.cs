@@ -121,10 +121,10 @@ namespace DrateVel
         }
         else
         {
-          // Both sides are at least the box size here. For sx = 200, sy = 150, dxd = -100 is not
-          // greater than dyd = -26, so dy = 124 and dx = 200*124/150 = 165. The PictureBox is in
-          // Zoom mode and scales the image again to fit.
-          if (dxd > dyd)
+          // Both sides are at least the box size here, and the side that overshoots more is fit.
+          // For sx = 200, sy = 150, dxd = -100 is less than dyd = -26, so dx = 100 and dy =
+          // 150*100/200 = 75.
+          if (dxd < dyd)
           {
             dx = 100;
             dy = sy * 100 / sx;
