@@ -21,6 +21,9 @@ namespace DrateVel.Tests
                 int width = 5 + (1 + 12 * (4 + 1) + (5 + 1)) * 5;
                 Assert.True(hScroll.Enabled);
                 Assert.Equal(width - Field<Panel>(tester, "dotPanel").Width + 12, hScroll.Maximum);
+                // Space 2: a 2-cell gap and 2 cells after each symbol.
+                Field<NumericUpDown>(tester, "nudSpace").Value = 2;
+                Assert.Equal(5 + (2 + 12 * (4 + 2) + (5 + 2)) * 5 - Field<Panel>(tester, "dotPanel").Width + 12, hScroll.Maximum);
             }
         }
     }
