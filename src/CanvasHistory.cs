@@ -1,11 +1,6 @@
-using DrateVel.Properties;
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Linq;
-using System.Windows.Forms;
-
-using Point = System.Drawing.Point;
 
 namespace DrateVel
 {
