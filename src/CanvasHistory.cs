@@ -66,8 +66,7 @@ namespace DrateVel
         {
             // Overwrites the tail snapshot in place with the frame's current data. It assumes
             // AddPre has already run.
-            bool[,] temp2 = stack.ElementAt(Count);
-            Array.Copy(f.data, temp2, f.data.Length);           // add data
+            Array.Copy(f.data, stack.ElementAt(Count), f.data.Length);           // add data
         }
 
         public void ApplyAdded()
