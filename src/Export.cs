@@ -108,65 +108,64 @@ namespace DrateVel
                 }
             }
 
-            int iIndex, jStart, jStop;
-            int jIndex, iStart;
-            int hIndex;
+            int iStart, iStop, iStep;
+            int jStart, jStop, jStep;
 
             // Column order walks x in the outer loop and y in the inner loop; row order swaps
-            // them. i runs from iIndex to jStop in steps of iStart, and j runs from jIndex to
-            // jStart in steps of hIndex.
+            // them. i runs from iStart to iStop in steps of iStep, and j runs from jStart to
+            // jStop in steps of jStep.
             if (cbOrder.SelectedIndex == 0)
             {
                 if (cbHDir.SelectedIndex == 0)
                 {
-                    iIndex = 0;
-                    jStop = mainForm.dotWidth;
-                    iStart = 1;
+                    iStart = 0;
+                    iStop = mainForm.dotWidth;
+                    iStep = 1;
                 }
                 else
                 {
-                    iIndex = mainForm.dotWidth - 1;
-                    jStop = -1;
-                    iStart = -1;
+                    iStart = mainForm.dotWidth - 1;
+                    iStop = -1;
+                    iStep = -1;
                 }
                 if (cbVDir.SelectedIndex == 0)
                 {
-                    jIndex = 0;
-                    jStart = mainForm.dotHeight;
-                    hIndex = 1;
+                    jStart = 0;
+                    jStop = mainForm.dotHeight;
+                    jStep = 1;
                 }
                 else
                 {
-                    jIndex = mainForm.dotHeight - 1;
-                    jStart = -1;
-                    hIndex = -1;
+                    jStart = mainForm.dotHeight - 1;
+                    jStop = -1;
+                    jStep = -1;
                 }
             }
             else
             {
                 if (cbVDir.SelectedIndex == 0)
                 {
-                    iIndex = 0;
-                    jStop = mainForm.dotHeight;
-                    iStart = 1;
+                    iStart = 0;
+                    iStop = mainForm.dotHeight;
+                    iStep = 1;
                 }
                 else
                 {
-                    iIndex = mainForm.dotHeight - 1;
-                    jStop = -1;
-                    iStart = -1;
+                    iStart = mainForm.dotHeight - 1;
+                    iStop = -1;
+                    iStep = -1;
                 }
                 if (cbHDir.SelectedIndex == 0)
                 {
-                    jIndex = 0;
-                    jStart = mainForm.dotWidth;
-                    hIndex = 1;
+                    jStart = 0;
+                    jStop = mainForm.dotWidth;
+                    jStep = 1;
                 }
                 else
                 {
-                    jIndex = mainForm.dotWidth - 1;
-                    jStart = -1;
-                    hIndex = -1;
+                    jStart = mainForm.dotWidth - 1;
+                    jStop = -1;
+                    jStep = -1;
                 }
             }
 
@@ -314,38 +313,38 @@ namespace DrateVel
                     {
                         if (cbHDir.SelectedIndex == 0)
                         {
-                            jStop = frame.width;
+                            iStop = frame.width;
                         }
                         else
                         {
-                            iIndex = frame.width - 1;
+                            iStart = frame.width - 1;
                         }
-                        if (cbVDir.SelectedIndex == 0)
-                        {
-                            jStart = frame.height;
-                        }
-                        else
-                        {
-                            jIndex = frame.height - 1;
-                        }
-                    }
-                    else
-                    {
                         if (cbVDir.SelectedIndex == 0)
                         {
                             jStop = frame.height;
                         }
                         else
                         {
-                            iIndex = frame.height - 1;
+                            jStart = frame.height - 1;
                         }
-                        if (cbHDir.SelectedIndex == 0)
+                    }
+                    else
+                    {
+                        if (cbVDir.SelectedIndex == 0)
                         {
-                            jStart = frame.width;
+                            iStop = frame.height;
                         }
                         else
                         {
-                            jIndex = frame.width - 1;
+                            iStart = frame.height - 1;
+                        }
+                        if (cbHDir.SelectedIndex == 0)
+                        {
+                            jStop = frame.width;
+                        }
+                        else
+                        {
+                            jStart = frame.width - 1;
                         }
                     }
                 }
@@ -353,14 +352,14 @@ namespace DrateVel
                 // Start value for the packed bit counter; it counts up by one before each use, in
                 // every scan direction. A zero-width frame has no data, so no column or row lines.
                 int num_cntr = -1;
-                for (int i = iIndex; i != jStop && frame.width > 0; i += iStart)
+                for (int i = iStart; i != iStop && frame.width > 0; i += iStep)
                 {
                     if (line_break == 0)
                     {
                         str += "  " + arr_1d_head;
                         brk_cntr = 0;
                     }
-                    for (int j = jIndex; j != jStart; j += hIndex)
+                    for (int j = jStart; j != jStop; j += jStep)
                     {
                         if (is_packed)
                         {
@@ -378,7 +377,7 @@ namespace DrateVel
                             // Unpacked mode restarts the bit position with every column or row, so
                             // a column taller than num_size spills into further words and a
                             // shorter one leaves its upper bits zero.
-                            num_cntr = hIndex < 0 ? jIndex - j : j;
+                            num_cntr = jStep < 0 ? jStart - j : j;
                         }
 
                         if (num_cntr % num_size == 0)
@@ -398,8 +397,8 @@ namespace DrateVel
                         }
                         if (frame.data[x, y])
                         {
-                            if (((cbBitOrder.SelectedIndex == 0) && (hIndex > 0)) ||
-                                ((cbBitOrder.SelectedIndex == 1) && (hIndex < 0)))
+                            if (((cbBitOrder.SelectedIndex == 0) && (jStep > 0)) ||
+                                ((cbBitOrder.SelectedIndex == 1) && (jStep < 0)))
                             {
                                 // When the bit order and the walk direction agree, the pixel's
                                 // position in the word is its bit index, so the first scanned
@@ -417,7 +416,7 @@ namespace DrateVel
                         // the end of the current column or row, so a partial word is never carried
                         // into the next line.
                         if (((num_cntr + 1) % num_size == 0) ||
-                            ((j + hIndex == jStart) && (!is_packed)))
+                            ((j + jStep == jStop) && (!is_packed)))
                         {
                             str += brk_cntr == 0 ? "" : ", ";
                             padd_hex = ((!cbZeroes.Checked) && (((number < 10) && (num_base == 16)) ||
@@ -429,7 +428,7 @@ namespace DrateVel
                             {
                                 // Skips the line break after the very last number of a symbol, so
                                 // no trailing comma is written inside the data.
-                                if ((j + hIndex != jStart || i + iStart != jStop))
+                                if ((j + jStep != jStop || i + iStep != iStop))
                                 {
                                     brk_cntr = 0;
                                     str += ",\n  ";
@@ -441,7 +440,7 @@ namespace DrateVel
                     {
                         // Closes a column or row line; the comma is dropped only after the last
                         // line of the last symbol, so the array ends without a trailing separator.
-                        str += arr_1d_tail + ((i + iStart == jStop) && (frame.Equals(lastFrame)) ? "" : ",") + "\n";
+                        str += arr_1d_tail + ((i + iStep == iStop) && (frame.Equals(lastFrame)) ? "" : ",") + "\n";
                     }
                 }
                 // In packed mode a symbol whose pixel count is not a multiple of num_size leaves a
