@@ -232,24 +232,13 @@ namespace DrateVel
             }
             if (is_header)
             {
-                string[] metaDataValues = new string[12]
-                {
-                    str,
-                    "  // Meta header\n  ",
-                    is_packed ? "1" : "0",
-                    ", // Is it a packed font?\n  ",
-                    (!is_monospaced && mainForm.frames.Count != 1) ? "0" : mainForm.frames.First().width.ToString(),
-                    ", // Font width in pixels; 0 - variable width\n  ",
-                    mainForm.frames.First().height.ToString(),
-                    ", // Font height in pixels\n  0, // Font space (between symbols) in pixels\n  ",
-                    mainForm.frames.First().code.ToString(),
-                    ", // First character code\n  ",
-                    mainForm.frames.Last().code.ToString(),
-                    ", // Last character code\n"
-                };
-                
-                str = string.Join("", metaDataValues);
-                
+                str += "  // Meta header\n  "
+                    + (is_packed ? "1" : "0") + ", // Is it a packed font?\n  "
+                    + ((!is_monospaced && mainForm.frames.Count != 1) ? "0" : mainForm.frames.First().width.ToString()) + ", // Font width in pixels; 0 - variable width\n  "
+                    + mainForm.frames.First().height.ToString() + ", // Font height in pixels\n  0, // Font space (between symbols) in pixels\n  "
+                    + mainForm.frames.First().code.ToString() + ", // First character code\n  "
+                    + mainForm.frames.Last().code.ToString() + ", // Last character code\n";
+
                 // The meta header holds six values of the chosen number size, and they are counted
                 // in the byte total.
                 postBytes += 6 * num_size / 8;
