@@ -11,11 +11,11 @@ namespace DrateVel
         Dictionary<string, string> comments = new Dictionary<string, string>();
 
 
-        public Export(object sender)
+        public Export(MainForm form)
         {
             InitializeComponent();
 
-            mainForm = (MainForm)sender;
+            mainForm = form;
         }
 
         private void Export_Load(object sender, EventArgs e)
