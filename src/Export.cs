@@ -22,7 +22,7 @@ namespace DrateVel
         {
             // Gives every combo box inside a group box a first item selected before any generation
             // runs.
-            foreach (var ctrl in from GroupBox box in this.Controls.OfType<GroupBox>() from ComboBox cb in box.Controls.OfType<ComboBox>() select cb)
+            foreach (var ctrl in from box in this.Controls.OfType<GroupBox>() from cb in box.Controls.OfType<ComboBox>() select cb)
             {
                 ctrl.SelectedIndex = 0;
             }
