@@ -74,7 +74,7 @@ namespace DrateVel
         private void btnGenerate_Click(object sender, EventArgs e)
         {
             int postBytes = 0;
-            string str="", padd_hex = "";
+            string str="", num_pref = "";
 
 
             txtOutput.Clear();
@@ -273,9 +273,9 @@ namespace DrateVel
                 {
                     // The prefix is dropped for single-digit values when leading zeroes are off,
                     // so a 5 in hex prints as "5" rather than "0x5".
-                    padd_hex = ((!cbZeroes.Checked) && (((frame.width < 10) && (num_base == 16)) ||
+                    num_pref = ((!cbZeroes.Checked) && (((frame.width < 10) && (num_base == 16)) ||
                         ((frame.width < 2) && (num_base == 2)))) ? "" : pref;
-                    str += (line_break != 1 ? "  " : "") + padd_hex + Convert.ToString(frame.width, num_base).PadLeft(padd, '0') + ((line_break == 0) ? ",\n" : ((line_break == 1) ? ", " : ""));
+                    str += (line_break != 1 ? "  " : "") + num_pref + Convert.ToString(frame.width, num_base).PadLeft(padd, '0') + ((line_break == 0) ? ",\n" : ((line_break == 1) ? ", " : ""));
                     postBytes += num_size / 8;
                     brk_cntr++;
                     if (line_break != 2)
@@ -408,9 +408,9 @@ namespace DrateVel
                             ((j + jStep == jStop) && (!is_packed)))
                         {
                             str += brk_cntr == 0 ? "" : ", ";
-                            padd_hex = ((!cbZeroes.Checked) && (((number < 10) && (num_base == 16)) ||
+                            num_pref = ((!cbZeroes.Checked) && (((number < 10) && (num_base == 16)) ||
                                 ((number < 2) && (num_base == 2)))) ? "" : pref;
-                            str += padd_hex + Convert.ToString(number, num_base).PadLeft(padd, '0');
+                            str += num_pref + Convert.ToString(number, num_base).PadLeft(padd, '0');
                             postBytes += num_size / 8;
                             brk_cntr++;
                             if ((line_break == 2) && (brk_cntr >= x_lines))
@@ -437,9 +437,9 @@ namespace DrateVel
                 // 35 pixels in 8-bit words gives four full words and a fifth holding 3 bits.
                 if ((is_packed) && ((frame.width * frame.height) % num_size > 0))
                 {
-                    padd_hex = ((!cbZeroes.Checked) && (((number < 10) && (num_base == 16)) ||
+                    num_pref = ((!cbZeroes.Checked) && (((number < 10) && (num_base == 16)) ||
                         ((number < 2) && (num_base == 2)))) ? "" : pref;
-                    str += (brk_cntr > 0 ? ", " : "") + padd_hex + Convert.ToString(number, num_base).PadLeft(padd, '0');
+                    str += (brk_cntr > 0 ? ", " : "") + num_pref + Convert.ToString(number, num_base).PadLeft(padd, '0');
                     postBytes += num_size / 8;
                     brk_cntr++;
                 }
