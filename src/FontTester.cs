@@ -92,7 +92,7 @@ namespace DrateVel
                     g.FillRectangle(absentBrush, x + this.cellSize, y + 2 * this.cellSize, (this.absentWidth - 2) * this.cellSize, (this.height - 4) * this.cellSize); // inner rectangle
                     // The advance must match the absentWidth used in Text_Changed, or the canvas
                     // width and the scroll range drift from what is drawn.
-                    offset += 5 + spaceBtn;
+                    offset += this.absentWidth + spaceBtn;
                 }
             }
             // A baseline of 0 draws no line. The line is placed at a row offset in cells from the
