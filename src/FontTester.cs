@@ -52,7 +52,7 @@ namespace DrateVel
             using var penBlack = new Pen(Color.Black);
             using var penBaseline = new Pen(Color.FromArgb(100, 20, 20, 200), this.baselineThickness);
             int x, y;
-            var spaceBtn = (int)nudSpace.Value;
+            var space = (int)nudSpace.Value;
             var offset = 0;
             for (var i = 0; i < encoded.Length; i++)
             {
@@ -77,7 +77,7 @@ namespace DrateVel
                     }
                     // A zero-width glyph adds no letter spacing, so it takes up no room. With
                     // width 4 and spacing 1, the next glyph starts 5 cells further on.
-                    offset += chkList[0].width > 0 ? chkList[0].width + spaceBtn : 0;
+                    offset += chkList[0].width > 0 ? chkList[0].width + space : 0;
                 }
                 else
                 {
@@ -92,7 +92,7 @@ namespace DrateVel
                     g.FillRectangle(absentBrush, x + this.cellSize, y + 2 * this.cellSize, (this.absentWidth - 2) * this.cellSize, (this.height - 4) * this.cellSize); // inner rectangle
                     // The advance must match the absentWidth used in Text_Changed, or the canvas
                     // width and the scroll range drift from what is drawn.
-                    offset += this.absentWidth + spaceBtn;
+                    offset += this.absentWidth + space;
                 }
             }
             // A baseline of 0 draws no line. The line is placed at a row offset in cells from the
