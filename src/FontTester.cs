@@ -170,8 +170,8 @@ namespace DrateVel
             var delta = e.Delta / 120; // scroll 1 step
             if (e.Delta == 0)
                 return;
-            var b = Control.ModifierKeys;
-            if ((b & Keys.Control) == Keys.Control)
+            var modifiers = Control.ModifierKeys;
+            if ((modifiers & Keys.Control) == Keys.Control)
             {
                 // Ctrl with the wheel steps through the zoom list. A step past either end is
                 // ignored rather than clamped.
@@ -183,7 +183,7 @@ namespace DrateVel
                 else
                     this.cbZoom.SelectedIndex = delta;
             }
-            else if ((b & Keys.Shift) == Keys.Shift)
+            else if ((modifiers & Keys.Shift) == Keys.Shift)
             {
                 if (this.hScroll.Enabled)
                 {
