@@ -59,7 +59,7 @@ namespace DrateVel
                 // Glyphs are looked up by the encoded byte, so a character the code page cannot
                 // map, or one that encodes to several bytes, is matched byte by byte. A code held
                 // by no frame or by more than one frame draws as a placeholder box.
-                var chkList = frames.FindAll(x => x.code == encoded[i]);
+                var chkList = frames.FindAll(f => f.code == encoded[i]);
                 if (chkList.Count == 1)
                 {
                     for (x = 0; x < chkList[0].width; x++)
@@ -113,7 +113,7 @@ namespace DrateVel
             this.width = space > 0 ? space : 1;
             for (var i = 0; i < encoded.Length; i++)
             {
-                var chkList = frames.FindAll(x => x.code == encoded[i]);
+                var chkList = frames.FindAll(f => f.code == encoded[i]);
                 // A zero-width glyph takes no spacing, as PaintPixels draws it.
                 this.width += chkList.Count == 1 ? (chkList[0].width > 0 ? chkList[0].width + space : 0) : this.absentWidth + space;
             }
