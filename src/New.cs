@@ -213,22 +213,20 @@ namespace DrateVel
     {
       // prevent direct call on form load
       if (!(sender as CheckBox).Focused) return;
-      // These flags are inverted, so isSingle is true when Single frame is not checked and
-      // notDigits is true when Digits only is not checked.
-      bool isSingle = !cbSingle.Checked;
+      bool notSingle = !cbSingle.Checked;
       bool notDigits = !cbDigits.Checked;
       bool notPrintable = cbNotPrintable.Checked;
       bool isExtended = cbExtended.Checked;
       bool isFontBased = cbFontBased.Checked;
-      cbDigits.Enabled = isSingle;
-      cbNotPrintable.Enabled = isSingle && notDigits;
-      cbLatin.Enabled = isSingle && notDigits;
-      cbExtended.Enabled = isSingle && notDigits;
-      cbFontBased.Enabled = isSingle;
-      cbEncoding.Enabled = isSingle && notDigits && isExtended;
-      rbMono.Enabled = isSingle;
-      rbVar.Enabled = isSingle;
-      pnlFont.Visible = isSingle && isFontBased;
+      cbDigits.Enabled = notSingle;
+      cbNotPrintable.Enabled = notSingle && notDigits;
+      cbLatin.Enabled = notSingle && notDigits;
+      cbExtended.Enabled = notSingle && notDigits;
+      cbFontBased.Enabled = notSingle;
+      cbEncoding.Enabled = notSingle && notDigits && isExtended;
+      rbMono.Enabled = notSingle;
+      rbVar.Enabled = notSingle;
+      pnlFont.Visible = notSingle && isFontBased;
       // With control characters and extended characters both chosen, Latin is forced on. This
       // nested CheckedChanged returns early because cbLatin is not focused.
       if (notPrintable && isExtended)
@@ -236,9 +234,9 @@ namespace DrateVel
         cbLatin.Checked = true;
       }
       // Width 500 reveals the font panel docked on the right. Width 300 hides it.
-      Width = isSingle && isFontBased ? 500 : 300;
+      Width = notSingle && isFontBased ? 500 : 300;
       // trigger Enabled on Ok button
-      btnOK.Enabled = (!isSingle || !notDigits) || isExtended || notPrintable || cbLatin.Checked;
+      btnOK.Enabled = (!notSingle || !notDigits) || isExtended || notPrintable || cbLatin.Checked;
     }
 
     protected override void Dispose(bool disposing)
